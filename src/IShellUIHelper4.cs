@@ -172,4 +172,12 @@ namespace SHDocVw
         [DispId(0x3d)]
         bool msActiveXFilteringEnabled();
     }
+
+    /// <summary>
+    /// Base of IShellUIHelper4. IShellUIHelper4 redeclares every slot itself, so this interface
+    /// declares none.
+    /// </summary>
+    public interface IShellUIHelper3
+    {
+    }
 }

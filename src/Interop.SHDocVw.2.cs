@@ -271,4 +271,36 @@ namespace SHDocVw {
                     [System.Runtime.InteropServices.OptionalAttribute()]
                     [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]ref object pvarSize);
     }
+    
+    /// <summary>
+    /// The commands that QueryStatusWB and ExecWB take, at the host's numbering.
+    /// </summary>
+    public enum OLECMDID {
+        
+        OLECMDID_REFRESH = 22,
+        
+        OLECMDID_STOP = 23,
+        
+        OLECMDID_OPTICAL_ZOOM = 63,
+    }
+    
+    /// <summary>
+    /// The state of a command as QueryStatusWB reports it. The values are single bits that
+    /// combine with bitwise OR.
+    /// </summary>
+    [System.FlagsAttribute()]
+    public enum OLECMDF {
+        
+        OLECMDF_SUPPORTED = 1,
+        
+        OLECMDF_ENABLED = 2,
+    }
+    
+    /// <summary>
+    /// How ExecWB runs a command.
+    /// </summary>
+    public enum OLECMDEXECOPT {
+        
+        OLECMDEXECOPT_DODEFAULT = 0,
+    }
 }

@@ -195,6 +195,28 @@ namespace SHDocVw {
     }
 
     /// <summary>
+    /// Class interface of WebBrowserClass: "new WebBrowser()" creates the control through
+    /// CoClass. It carries the Guid of its default interface, IWebBrowser2.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("D30C1661-CDAF-11D0-8A3E-00C04FC9E26E")]
+    [System.Runtime.InteropServices.CoClass(typeof(WebBrowserClass))]
+    public interface WebBrowser : IWebBrowser2, DWebBrowserEvents2_Event {
+    }
+
+    /// <summary>
+    /// Events side of DWebBrowserEvents2. The classes declare no events, so it has no members.
+    /// </summary>
+    public interface DWebBrowserEvents2_Event {
+    }
+
+    /// <summary>
+    /// Events side of DWebBrowserEvents. The classes declare no events, so it has no members.
+    /// </summary>
+    public interface DWebBrowserEvents_Event {
+    }
+
+    /// <summary>
     /// Second imported class with its own class ID. It lists DWebBrowserEvents first in
     /// ComSourceInterfaces, where WebBrowserClass lists DWebBrowserEvents2 first. It implements the
     /// same two browser interfaces, with IWebBrowser as the public side and IWebBrowser2 as the
@@ -296,6 +318,16 @@ namespace SHDocVw {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ShowBrowserBar([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref System.Object pvaClsid, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref System.Object pvarShow, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref System.Object pvarSize);
+    }
+
+    /// <summary>
+    /// Class interface of WebBrowser_V1Class: "new WebBrowser_V1()" creates the control through
+    /// CoClass. It carries the Guid of the class's public side, IWebBrowser.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("EAB22AC1-30C1-11CF-A7EB-0000C05BAE0B")]
+    [System.Runtime.InteropServices.CoClass(typeof(WebBrowser_V1Class))]
+    public interface WebBrowser_V1 : SHDocVw.IWebBrowser, DWebBrowserEvents_Event {
     }
 
     /// <summary>

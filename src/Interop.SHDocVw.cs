@@ -273,4 +273,12 @@ namespace SHDocVw
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetEMIEListLocalData();
     }
+
+    /// <summary>
+    /// Base of IShellUIHelper7. IShellUIHelper7 redeclares every slot itself, so this interface
+    /// declares none.
+    /// </summary>
+    public interface IShellUIHelper6
+    {
+    }
 }
