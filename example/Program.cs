@@ -1,6 +1,8 @@
 // The library's start: drives the browser control through IWebBrowser2. Where this machine has no
-// COM to create the control, it drives the stand-in in stubs/ instead.
+// COM to create the control, it drives the stand-in in stubs/ instead. Then it drives the shell
+// helper, which the host hands in: here its stand-in.
 using System;
+using System.Collections.Generic;
 using SHDocVw;
 using SHDocVw.Stubs;
 
@@ -31,3 +33,13 @@ Console.WriteLine("Optical zoom: " + browser.QueryStatusWB(OLECMDID.OLECMDID_OPT
 object zoomIn = 150, zoomOut = null;
 browser.ExecWB(OLECMDID.OLECMDID_OPTICAL_ZOOM, OLECMDEXECOPT.OLECMDEXECOPT_DODEFAULT, ref zoomIn, ref zoomOut);
 Console.WriteLine("Zoom now: " + zoomOut + "%");
+
+var settings = new Dictionary<string, object> { ["BrandImageUri"] = "http://brand.example/logo.png" };
+IShellUIHelper7 helper = new StandInShellUIHelper(Console.Out, settings);
+Console.WriteLine("Brand image: " + helper.BrandImageUri());
+helper.AddSearchProvider("http://search.example/provider.xml");
+Console.WriteLine("Search provider installed: " + helper.IsSearchProviderInstalled("http://search.example/provider.xml"));
+Console.WriteLine("Default search provider: " + helper.DefaultSearchProvider());
+helper.msAddSiteMode();
+helper.msSiteModeAddThumbBarButton("http://a.example/play.ico", "Play");
+helper.msSiteModeShowThumbBar();
