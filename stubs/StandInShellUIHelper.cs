@@ -286,7 +286,11 @@ namespace SHDocVw.Stubs
 
         public void msSiteModeShowButtonStyle(object uiButtonID, object uiStyleID)
         {
-            thumbBar[Convert.ToInt32(uiButtonID)].Style = Convert.ToInt32(uiStyleID);
+            var button = thumbBar[Convert.ToInt32(uiButtonID)];
+            var style = Convert.ToInt32(uiStyleID);
+            if (style < 0 || style >= button.Styles.Count)
+                throw new COMException(nameof(msSiteModeShowButtonStyle) + ": button " + uiButtonID + " has no style " + uiStyleID, E_FAIL);
+            button.Style = style;
             Show(nameof(msSiteModeShowButtonStyle), uiButtonID, uiStyleID);
         }
 

@@ -157,6 +157,7 @@ namespace SHDocVw.Tests
             var stop = helper.msSiteModeAddThumbBarButton("stop.ico", "Stop");
             var pause = helper.msSiteModeAddButtonStyle(play, "pause.ico", "Pause");
             helper.msSiteModeShowButtonStyle(play, pause);
+            Assert.Throws<COMException>(() => helper.msSiteModeShowButtonStyle(stop, pause));
             helper.msSiteModeUpdateThumbBarButton(stop, false, true);
             helper.msSiteModeCreateJumpList("Tasks");
             helper.msSiteModeAddJumpListItem("Old", "http://old.example/", "old.ico");
