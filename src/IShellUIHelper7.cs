@@ -10,19 +10,19 @@ namespace SHDocVw
     /// native slot each call reaches. The type flags mark the interface as dual, which lets the
     /// same object also be called late-bound by DispId.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("66DEBCF2-05B0-4F07-B49B-B96241A65DB2")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("66DEBCF2-05B0-4F07-B49B-B96241A65DB2")]
     public interface IShellUIHelper7 : IShellUIHelper6
     {
         /// <summary>
         /// Keep methods in this exact order. Moving, inserting or removing a declaration shifts
         /// every later method onto the wrong native slot. Changing the DispId alone only affects
-        /// late-bound calls. TypeLibFunc 0x40 marks the function hidden; the call still works.
+        /// late-bound calls. TypeLibFunc FHidden only hides the function; the call still works.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ResetFirstBootMode();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ResetSafeMode();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RefreshOfflineDesktop();
         /// <summary>
         /// With no body and runtime-supplied code, every method here is a call straight into the
@@ -51,7 +51,7 @@ namespace SHDocVw
         void AutoCompleteSaveForm([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Form);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
         void AutoScan([In, MarshalAs(UnmanagedType.BStr)] string strSearch, [In, MarshalAs(UnmanagedType.BStr)] string strFailureUrl, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object pvarTargetFrame);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AutoCompleteAttach([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Reserved);
         /// <summary>
         /// pvarIn goes out as a VARIANT by reference, and the returned object is whatever VARIANT

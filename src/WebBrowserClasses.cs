@@ -3,11 +3,10 @@ namespace SHDocVw {
 
     /// <summary>
     /// Values 1, 2 and 4 are distinct single bits, so options combine with bitwise OR; for example
-    /// 1 | 2 gives 3. Add any new value as an unused power of two. The value 16 in
-    /// TypeLibTypeAttribute equals TypeLibTypeFlags.FHidden.
+    /// 1 | 2 gives 3. Add any new value as an unused power of two.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("7716A370-38CA-11D0-A48B-00A0C90A8F39")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public enum ShellWindowFindWindowOptions {
 
         SWFO_NEEDDISPATCH = 0x00000001,
@@ -39,14 +38,13 @@ namespace SHDocVw {
     /// <summary>
     /// Imported COM class: because of ComImport and the Guid, "new WebBrowserClass()" asks COM for
     /// the object with this class ID rather than building a managed object. Changing the Guid binds
-    /// to a different class or fails at creation. The value 34 in TypeLibTypeAttribute equals
-    /// TypeLibTypeFlags.FCanCreate plus FControl.
+    /// to a different class or fails at creation.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Reflection.DefaultMemberAttribute("Name")]
     [System.Runtime.InteropServices.ComSourceInterfaces("SHDocVw.DWebBrowserEvents2\0SHDocVw.DWebBrowserEvents\0\0")]
     [System.Runtime.InteropServices.Guid("8856F961-340A-11D0-A96B-00C04FD705A2")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class WebBrowserClass : System.Object, IWebBrowser2, DWebBrowserEvents2_Event, SHDocVw.WebBrowser, DWebBrowserEvents_Event, SHDocVw.IWebBrowser {
 
@@ -225,7 +223,7 @@ namespace SHDocVw {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfaces("SHDocVw.DWebBrowserEvents\0SHDocVw.DWebBrowserEvents2\0\0")]
     [System.Runtime.InteropServices.Guid("EAB22AC3-30C1-11CF-A7EB-0000C05BAE0B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class WebBrowser_V1Class : object, SHDocVw.IWebBrowser, SHDocVw.WebBrowser_V1, DWebBrowserEvents_Event, SHDocVw.IWebBrowser2, DWebBrowserEvents2_Event {
 

@@ -6,7 +6,7 @@ namespace SHDocVw {
     /// interface, so members here must stay in this exact order. The Guid is the identity used to
     /// ask the native object for this interface, and any change makes that request fail.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("EAB22AC1-30C1-11CF-A7EB-0000C05BAE0B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IWebBrowser {
@@ -63,7 +63,7 @@ namespace SHDocVw {
     /// from the base interface, so the native object is asked for it separately.
     /// </summary>
     [System.Reflection.DefaultMemberAttribute("Name")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0002DF05-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IWebBrowserApp : IWebBrowser {
@@ -148,7 +148,7 @@ namespace SHDocVw {
     /// GetProperty are new here.
     /// </summary>
     [System.Reflection.DefaultMemberAttribute("Name")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("D30C1661-CDAF-11D0-8A3E-00C04FC9E26E")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IWebBrowser2 : IWebBrowserApp {
