@@ -257,7 +257,7 @@ namespace SHDocVw
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4a)]
         void msLaunchInternetOptions();
         /// <summary>
-        /// The four list getters below return raw BSTR text. The shown code does not parse it, so
+        /// The four list getters below return raw BSTR text. This library does not parse it, so
         /// callers must handle null or empty results.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x54)]
